@@ -1,9 +1,5 @@
 using System;
 using System.IO;
-using System.Reflection;
-using System.Threading;
-using System.Diagnostics;
-using DalvaTro.Logger;
 
 namespace DalvaTro.Logger
 {
