@@ -37,15 +37,15 @@ namespace DalvaTro.Logger
             if (_enableLog == false)
                 return;
 
-            if (log_level == (int)DalvaTro.Logger.LogLevel.Info)
+            if (log_level == (int)LogLevel.Info)
             {
                 _infologger.Info(log);
             }
-            else if (log_level == (int)DalvaTro.Logger.LogLevel.Debug)
+            else if (log_level == (int)LogLevel.Debug)
             {
                 _infologger.Debug(log);
             }
-            else if (log_level == (int)DalvaTro.Logger.LogLevel.Error)
+            else if (log_level == (int)LogLevel.Error)
             {
                 _infologger.Error(log);
             }
