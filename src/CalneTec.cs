@@ -6,7 +6,7 @@ namespace DalvaTro.Logger
     public class FileLogger2
     {
         private bool _enableLog;
-        private log4net.ILog _infologger;
+        private log4net.ILog _logger;
         private static FileLogger2 instance;
         public static FileLogger2 Instance
         {
@@ -23,13 +23,13 @@ namespace DalvaTro.Logger
         public void initFileLogger(string ConfigFilename, string LogPattern, bool EnableLog)
         {
             log4net.Config.XmlConfigurator.ConfigureAndWatch(new FileInfo(ConfigFilename));
-            _infologger = log4net.LogManager.GetLogger(LogPattern);
+            _logger = log4net.LogManager.GetLogger(LogPattern);
             _enableLog = EnableLog;
         }
         public FileLogger2(string ConfigFilename, string LogPattern, bool EnableLog) : this()
         {
             log4net.Config.XmlConfigurator.ConfigureAndWatch(new FileInfo(ConfigFilename));
-            _infologger = log4net.LogManager.GetLogger(LogPattern);
+            _logger = log4net.LogManager.GetLogger(LogPattern);
             _enableLog = EnableLog;
         }
         public void log(int log_level, string log)
@@ -39,15 +39,15 @@ namespace DalvaTro.Logger
 
             if (log_level == (int)LogLevel.Info)
             {
-                _infologger.Info(log);
+                _logger.Info(log);
             }
             else if (log_level == (int)LogLevel.Debug)
             {
-                _infologger.Debug(log);
+                _logger.Debug(log);
             }
             else if (log_level == (int)LogLevel.Error)
             {
-                _infologger.Error(log);
+                _logger.Error(log);
             }
         }
         public bool EnableLog
